@@ -6,7 +6,7 @@ internal sealed class _SmallBasicProgram
   private static Primitive path;
   private static Primitive dest;
   
-  internal static void _Main()
+  internal static void Main()
   {
     // BeginProgram runs before any library call and EndProgram after the last one, so every window
     // and file call stays inside the program's lifetime.
