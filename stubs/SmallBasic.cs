@@ -1,4 +1,4 @@
-// Stand-in for the Small Basic library: only the members src/Program.cs calls.
+// Stand-in for the Small Basic library.
 using System;
 
 namespace Microsoft.SmallBasic.Library
@@ -33,14 +33,8 @@ namespace Microsoft.SmallBasic.Library
 
     private static Primitive Try(Func<string> work)
     {
-      try
-      {
-        return work();
-      }
-      catch
-      {
-        return "FAILED";
-      }
+      try { return work(); }
+      catch { return "FAILED"; }
     }
   }
 }
