@@ -18,9 +18,13 @@ internal sealed class _SmallBasicProgram
     TextWindow.WriteLine("Please insert your desired destination: (Without quotations)");
     dest = TextWindow.Read();
     // Both paths are used exactly as typed.
-    File.CopyFile(path, dest);
-    Program.Delay(1000);
-    TextWindow.WriteLine("Transfer Complete.");
+    if (File.CopyFile(path, dest) == "FAILED")
+      TextWindow.WriteLine("Transfer Failed.");
+    else
+    {
+      Program.Delay(1000);
+      TextWindow.WriteLine("Transfer Complete.");
+    }
     // Keeps the window open so the final message can be read.
     TextWindow.PauseIfVisible();
     SmallBasicApplication.EndProgram();
